@@ -31,8 +31,7 @@ namespace SerializeAControl
             // XamlWriter keeps only property values, so any event handlers attached to the button
             // would not be saved.
             string s = XamlWriter.Save(button);
-            // If this write throws, the label is not updated.
-            File.WriteAllText(@"C:\AA.xaml", s);
+            File.WriteAllText("AA.xaml", s);
 
             StringReader sReader = new StringReader(s);
             XmlReader r = XmlReader.Create(sReader);
